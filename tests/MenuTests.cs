@@ -37,6 +37,10 @@ namespace ShopTests
             Assert.Equal("123", Field(form, "txtSerial").TEXT);
             Assert.Equal("1500", Field(form, "txtPrice").TEXT);
             Assert.Equal("1500 ريال", Field(form, "txtPrice").Controls["txt_Value"].Text);
+            // An emptied money field reads " ريال"; setting its type again leaves "0 ريال".
+            Fill(form, "txtPrice", "");
+            Field(form, "txtPrice").TextBox_Type = CyriVia.CyriVia.ZALRANEX_Types.پول;
+            Assert.Equal("0 ريال", Field(form, "txtPrice").Controls["txt_Value"].Text);
         }
 
         [Fact]

@@ -494,9 +494,10 @@ namespace CyriVia
                     txt_Value.UseSystemPasswordChar = false;
                 if (_textBox_Type == ZALRANEX_Types.عددی || _textBox_Type == ZALRANEX_Types.پول)
                 {
-                    // Runs without Automatic, so each removal also raises TextChanged and its own
-                    // filtering. An empty result becomes "0", and a money box then gets the rial
-                    // suffix.
+                    // Runs with Automatic, so a removal does not raise TextChanged, which would put
+                    // the rial suffix back. An empty result becomes "0", and a money box then gets
+                    // the rial suffix.
+                    Automatic = true;
                     for (int i = 0; i < txt_Value.Text.Length; )
                     {
                         if (txt_Value.Text[i] < '0' || txt_Value.Text[i] > '9')
@@ -504,6 +505,7 @@ namespace CyriVia
                         else
                             i++;
                     }
+                    Automatic = false;
                     if (txt_Value.Text == "")
                         txt_Value.Text = "0";
                     if (_textBox_Type == ZALRANEX_Types.پول && txt_Value.Text.IndexOf("ريال") < 0)
