@@ -33,6 +33,10 @@ namespace ShopTests
         public void NumericAndMoneyFieldsKeepDigitsAndMoneyShowsTheRialSuffix()
         {
             Form form = Open("موتورولاToolStripMenuItem", "Form4");
+            // Entering an empty numeric field clears its "0", so typing gives no extra zero.
+            Control serial = Field(form, "txtSerial").Controls["txt_Value"];
+            serial.Focus();
+            Assert.Equal("", serial.Text);
             Fill(form, "txtSerial", "12a3", "txtPrice", "1,500");
             Assert.Equal("123", Field(form, "txtSerial").TEXT);
             Assert.Equal("1500", Field(form, "txtPrice").TEXT);

@@ -205,6 +205,9 @@ namespace CyriVia
                     txt_Value.Text = "";
                 Automatic = false;
             }
+            // A numeric box's bare "0", from Leave or the type setter, is cleared the same way.
+            if (TextBox_Type == ZALRANEX_Types.عددی && txt_Value.Text == "0")
+                txt_Value.Text = "";
             if (TextBox_Enter != null)
                 TextBox_Enter(sender, e);
         }
