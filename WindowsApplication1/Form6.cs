@@ -11,22 +11,18 @@ namespace WindowsApplication1
     {
         private PictureBox pictureBox1;
         private MenuStrip menuStrip1;
-        /// <summary>
-        /// Field names do not match the captions set in InitializeComponent; check each item's Text
-        /// before changing a handler.
-        /// </summary>
-        private ToolStripMenuItem اخبارToolStripMenuItem;
-        private ToolStripMenuItem موتورولاToolStripMenuItem;
+        private ToolStripMenuItem ثبتاطلاعاتToolStripMenuItem;
+        private ToolStripMenuItem خریدفروشگوشیToolStripMenuItem;
         private ToolStripMenuItem خریدفروشسیمکارتToolStripMenuItem;
-        private ToolStripMenuItem راهنماToolStripMenuItem;
+        private ToolStripMenuItem جستجوToolStripMenuItem;
         private ToolStripMenuItem گوشیToolStripMenuItem;
         private ToolStripMenuItem سیمکارتToolStripMenuItem;
-        private ToolStripMenuItem راهنماToolStripMenuItem1;
-        private ToolStripMenuItem نسخهنرمافزارToolStripMenuItem;
-        private ToolStripMenuItem خروجToolStripMenuItem;
-        private ToolStripMenuItem راهنماToolStripMenuItem2;
-        private ToolStripMenuItem نسخهنرمافزارToolStripMenuItem1;
-        private ToolStripMenuItem خروجToolStripMenuItem1;
+        private ToolStripMenuItem کاربریToolStripMenuItem;
+        private ToolStripMenuItem عضویتToolStripMenuItem;
+        private ToolStripMenuItem تغییررمزعبورToolStripMenuItem;
+        private ToolStripMenuItem گزارشگیریToolStripMenuItem;
+        private ToolStripMenuItem گزارشسیمکارتToolStripMenuItem;
+        private ToolStripMenuItem گزارشگوشیToolStripMenuItem;
         private ToolStripMenuItem راهنماToolStripMenuItem3;
         private ToolStripMenuItem نسخهنرمافزارToolStripMenuItem2;
         private ToolStripMenuItem خروجToolStripMenuItem2;
@@ -46,18 +42,18 @@ namespace WindowsApplication1
         {
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.اخبارToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.موتورولاToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ثبتاطلاعاتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.خریدفروشگوشیToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.خریدفروشسیمکارتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.راهنماToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.جستجوToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.گوشیToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.سیمکارتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.راهنماToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.نسخهنرمافزارToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.خروجToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.راهنماToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.نسخهنرمافزارToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.خروجToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.کاربریToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.عضویتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.تغییررمزعبورToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.گزارشگیریToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.گزارشسیمکارتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.گزارشگوشیToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.راهنماToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.نسخهنرمافزارToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.خروجToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -82,7 +78,7 @@ namespace WindowsApplication1
             this.menuStrip1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.menuStrip1.Dock = System.Windows.Forms.DockStyle.None;
             this.menuStrip1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.اخبارToolStripMenuItem,          this.راهنماToolStripMenuItem,          this.راهنماToolStripMenuItem1,          this.راهنماToolStripMenuItem2,          this.راهنماToolStripMenuItem3});
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.ثبتاطلاعاتToolStripMenuItem,          this.جستجوToolStripMenuItem,          this.کاربریToolStripMenuItem,          this.گزارشگیریToolStripMenuItem,          this.راهنماToolStripMenuItem3});
             this.menuStrip1.Location = new System.Drawing.Point(432, 112);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -90,20 +86,20 @@ namespace WindowsApplication1
             this.menuStrip1.TabIndex = 54;
             this.menuStrip1.Text = "menuStrip1";
 
-            this.اخبارToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
-            this.اخبارToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.اخبارToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.موتورولاToolStripMenuItem,          this.خریدفروشسیمکارتToolStripMenuItem});
-            this.اخبارToolStripMenuItem.Name = "اخبارToolStripMenuItem";
-            this.اخبارToolStripMenuItem.Size = new System.Drawing.Size(84, 20);
-            this.اخبارToolStripMenuItem.Text = "ثبت اطلاعات";
-            this.موتورولاToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
-            this.موتورولاToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.موتورولاToolStripMenuItem.Image = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.telephone_019;
-            this.موتورولاToolStripMenuItem.Name = "موتورولاToolStripMenuItem";
-            this.موتورولاToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C)));
-            this.موتورولاToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
-            this.موتورولاToolStripMenuItem.Text = "خرید/فروش گوشی";
-            this.موتورولاToolStripMenuItem.Click += new System.EventHandler(this.موتورولاToolStripMenuItem_Click);
+            this.ثبتاطلاعاتToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
+            this.ثبتاطلاعاتToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.ثبتاطلاعاتToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.خریدفروشگوشیToolStripMenuItem,          this.خریدفروشسیمکارتToolStripMenuItem});
+            this.ثبتاطلاعاتToolStripMenuItem.Name = "ثبتاطلاعاتToolStripMenuItem";
+            this.ثبتاطلاعاتToolStripMenuItem.Size = new System.Drawing.Size(84, 20);
+            this.ثبتاطلاعاتToolStripMenuItem.Text = "ثبت اطلاعات";
+            this.خریدفروشگوشیToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
+            this.خریدفروشگوشیToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.خریدفروشگوشیToolStripMenuItem.Image = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.telephone_019;
+            this.خریدفروشگوشیToolStripMenuItem.Name = "خریدفروشگوشیToolStripMenuItem";
+            this.خریدفروشگوشیToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C)));
+            this.خریدفروشگوشیToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
+            this.خریدفروشگوشیToolStripMenuItem.Text = "خرید/فروش گوشی";
+            this.خریدفروشگوشیToolStripMenuItem.Click += new System.EventHandler(this.خریدفروشگوشیToolStripMenuItem_Click);
             this.خریدفروشسیمکارتToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
             this.خریدفروشسیمکارتToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.خریدفروشسیمکارتToolStripMenuItem.Image = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.linkbox;
@@ -112,12 +108,12 @@ namespace WindowsApplication1
             this.خریدفروشسیمکارتToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
             this.خریدفروشسیمکارتToolStripMenuItem.Text = "خرید/فروش سیم کارت";
             this.خریدفروشسیمکارتToolStripMenuItem.Click += new System.EventHandler(this.خریدفروشسیمکارتToolStripMenuItem_Click);
-            this.راهنماToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
-            this.راهنماToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.راهنماToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.گوشیToolStripMenuItem,          this.سیمکارتToolStripMenuItem});
-            this.راهنماToolStripMenuItem.Name = "راهنماToolStripMenuItem";
-            this.راهنماToolStripMenuItem.Size = new System.Drawing.Size(61, 20);
-            this.راهنماToolStripMenuItem.Text = "جستجو ";
+            this.جستجوToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
+            this.جستجوToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.جستجوToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.گوشیToolStripMenuItem,          this.سیمکارتToolStripMenuItem});
+            this.جستجوToolStripMenuItem.Name = "جستجوToolStripMenuItem";
+            this.جستجوToolStripMenuItem.Size = new System.Drawing.Size(61, 20);
+            this.جستجوToolStripMenuItem.Text = "جستجو ";
             this.گوشیToolStripMenuItem.BackgroundImage =  (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
             this.گوشیToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.گوشیToolStripMenuItem.Image = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.terre_010;
@@ -134,53 +130,53 @@ namespace WindowsApplication1
             this.سیمکارتToolStripMenuItem.Size = new System.Drawing.Size(164, 22);
             this.سیمکارتToolStripMenuItem.Text = "سیم کارت";
             this.سیمکارتToolStripMenuItem.Click += new System.EventHandler(this.سیمکارتToolStripMenuItem_Click);
-            this.راهنماToolStripMenuItem1.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
-            this.راهنماToolStripMenuItem1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.راهنماToolStripMenuItem1.Checked = true;
-            this.راهنماToolStripMenuItem1.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.راهنماToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.نسخهنرمافزارToolStripMenuItem,          this.خروجToolStripMenuItem});
-            this.راهنماToolStripMenuItem1.Name = "راهنماToolStripMenuItem1";
-            this.راهنماToolStripMenuItem1.Size = new System.Drawing.Size(64, 20);
-            this.راهنماToolStripMenuItem1.Text = "کاربری ";
-            this.نسخهنرمافزارToolStripMenuItem.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.نسخهنرمافزارToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
-            this.نسخهنرمافزارToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.نسخهنرمافزارToolStripMenuItem.Image = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.New_Persian1;
-            this.نسخهنرمافزارToolStripMenuItem.Name = "نسخهنرمافزارToolStripMenuItem";
-            this.نسخهنرمافزارToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt) | System.Windows.Forms.Keys.N)));
-            this.نسخهنرمافزارToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
-            this.نسخهنرمافزارToolStripMenuItem.Text = "عضویت";
-            this.نسخهنرمافزارToolStripMenuItem.Click += new System.EventHandler(this.نسخهنرمافزارToolStripMenuItem_Click);
-            this.خروجToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
-            this.خروجToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.خروجToolStripMenuItem.Image = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.New_Persian1;
-            this.خروجToolStripMenuItem.Name = "خروجToolStripMenuItem";
-            this.خروجToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N)));
-            this.خروجToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
-            this.خروجToolStripMenuItem.Text = "تغییر رمز عبور";
-            this.خروجToolStripMenuItem.Click += new System.EventHandler(this.خروجToolStripMenuItem_Click);
-            this.راهنماToolStripMenuItem2.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
-            this.راهنماToolStripMenuItem2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.راهنماToolStripMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.نسخهنرمافزارToolStripMenuItem1,          this.خروجToolStripMenuItem1});
-            this.راهنماToolStripMenuItem2.Name = "راهنماToolStripMenuItem2";
-            this.راهنماToolStripMenuItem2.Size = new System.Drawing.Size(87, 20);
-            this.راهنماToolStripMenuItem2.Text = "گزارش گیری";
-            this.نسخهنرمافزارToolStripMenuItem1.BackgroundImage =(System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
-            this.نسخهنرمافزارToolStripMenuItem1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.نسخهنرمافزارToolStripMenuItem1.Image =(System.Drawing.Image)global::WindowsApplication1.Properties.Resources.livre_011;
-            this.نسخهنرمافزارToolStripMenuItem1.Name = "نسخهنرمافزارToolStripMenuItem1";
-            this.نسخهنرمافزارToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
-            this.نسخهنرمافزارToolStripMenuItem1.Size = new System.Drawing.Size(168, 22);
-            this.نسخهنرمافزارToolStripMenuItem1.Text = "سیم کارت";
-            this.نسخهنرمافزارToolStripMenuItem1.Click += new System.EventHandler(this.نسخهنرمافزارToolStripMenuItem1_Click);
-            this.خروجToolStripMenuItem1.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
-            this.خروجToolStripMenuItem1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.خروجToolStripMenuItem1.Image =(System.Drawing.Image)global::WindowsApplication1.Properties.Resources.r8a05f;
-            this.خروجToolStripMenuItem1.Name = "خروجToolStripMenuItem1";
-            this.خروجToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.G)));
-            this.خروجToolStripMenuItem1.Size = new System.Drawing.Size(168, 22);
-            this.خروجToolStripMenuItem1.Text = "گوشی";
-            this.خروجToolStripMenuItem1.Click += new System.EventHandler(this.خروجToolStripMenuItem1_Click);
+            this.کاربریToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
+            this.کاربریToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.کاربریToolStripMenuItem.Checked = true;
+            this.کاربریToolStripMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.کاربریToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.عضویتToolStripMenuItem,          this.تغییررمزعبورToolStripMenuItem});
+            this.کاربریToolStripMenuItem.Name = "کاربریToolStripMenuItem";
+            this.کاربریToolStripMenuItem.Size = new System.Drawing.Size(64, 20);
+            this.کاربریToolStripMenuItem.Text = "کاربری ";
+            this.عضویتToolStripMenuItem.BackColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.عضویتToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
+            this.عضویتToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.عضویتToolStripMenuItem.Image = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.New_Persian1;
+            this.عضویتToolStripMenuItem.Name = "عضویتToolStripMenuItem";
+            this.عضویتToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt) | System.Windows.Forms.Keys.N)));
+            this.عضویتToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.عضویتToolStripMenuItem.Text = "عضویت";
+            this.عضویتToolStripMenuItem.Click += new System.EventHandler(this.عضویتToolStripMenuItem_Click);
+            this.تغییررمزعبورToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
+            this.تغییررمزعبورToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.تغییررمزعبورToolStripMenuItem.Image = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.New_Persian1;
+            this.تغییررمزعبورToolStripMenuItem.Name = "تغییررمزعبورToolStripMenuItem";
+            this.تغییررمزعبورToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N)));
+            this.تغییررمزعبورToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
+            this.تغییررمزعبورToolStripMenuItem.Text = "تغییر رمز عبور";
+            this.تغییررمزعبورToolStripMenuItem.Click += new System.EventHandler(this.تغییررمزعبورToolStripMenuItem_Click);
+            this.گزارشگیریToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
+            this.گزارشگیریToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.گزارشگیریToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {          this.گزارشسیمکارتToolStripMenuItem,          this.گزارشگوشیToolStripMenuItem});
+            this.گزارشگیریToolStripMenuItem.Name = "گزارشگیریToolStripMenuItem";
+            this.گزارشگیریToolStripMenuItem.Size = new System.Drawing.Size(87, 20);
+            this.گزارشگیریToolStripMenuItem.Text = "گزارش گیری";
+            this.گزارشسیمکارتToolStripMenuItem.BackgroundImage =(System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
+            this.گزارشسیمکارتToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.گزارشسیمکارتToolStripMenuItem.Image =(System.Drawing.Image)global::WindowsApplication1.Properties.Resources.livre_011;
+            this.گزارشسیمکارتToolStripMenuItem.Name = "گزارشسیمکارتToolStripMenuItem";
+            this.گزارشسیمکارتToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
+            this.گزارشسیمکارتToolStripMenuItem.Size = new System.Drawing.Size(168, 22);
+            this.گزارشسیمکارتToolStripMenuItem.Text = "سیم کارت";
+            this.گزارشسیمکارتToolStripMenuItem.Click += new System.EventHandler(this.گزارشسیمکارتToolStripMenuItem_Click);
+            this.گزارشگوشیToolStripMenuItem.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
+            this.گزارشگوشیToolStripMenuItem.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.گزارشگوشیToolStripMenuItem.Image =(System.Drawing.Image)global::WindowsApplication1.Properties.Resources.r8a05f;
+            this.گزارشگوشیToolStripMenuItem.Name = "گزارشگوشیToolStripMenuItem";
+            this.گزارشگوشیToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.G)));
+            this.گزارشگوشیToolStripMenuItem.Size = new System.Drawing.Size(168, 22);
+            this.گزارشگوشیToolStripMenuItem.Text = "گوشی";
+            this.گزارشگوشیToolStripMenuItem.Click += new System.EventHandler(this.گزارشگوشیToolStripMenuItem_Click);
             this.راهنماToolStripMenuItem3.BackColor = System.Drawing.Color.Transparent;
             this.راهنماToolStripMenuItem3.BackgroundImage = (System.Drawing.Image)global::WindowsApplication1.Properties.Resources.ppr;
             this.راهنماToolStripMenuItem3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -263,7 +259,7 @@ namespace WindowsApplication1
             form.Show();
         }
 
-        private void موتورولاToolStripMenuItem_Click(object sender, EventArgs e)
+        private void خریدفروشگوشیToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form4 form = new Form4();
             form.Show();
@@ -280,25 +276,25 @@ namespace WindowsApplication1
             this.Hide();
         }
 
-        private void خروجToolStripMenuItem_Click(object sender, EventArgs e)
+        private void تغییررمزعبورToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form2 form = new Form2();
             form.Show();
         }
 
-        private void نسخهنرمافزارToolStripMenuItem_Click(object sender, EventArgs e)
+        private void عضویتToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form9 form = new Form9();
             form.Show();
         }
 
-        private void نسخهنرمافزارToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void گزارشسیمکارتToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form12 form = new Form12();
             form.Show();
         }
 
-        private void خروجToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void گزارشگوشیToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form13 form = new Form13();
             form.Show();

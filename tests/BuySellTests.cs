@@ -11,7 +11,7 @@ namespace ShopTests
         [Fact]
         public void PhoneBuyAndSellAreSavedAndBackShowsTheMenu()
         {
-            Form form = Open("موتورولاToolStripMenuItem", "Form4");
+            Form form = Open("خریدفروشگوشیToolStripMenuItem", "Form4");
             Assert.False(Menu.Visible);
             Fill(form, "txtModel", "Nokia 1100", "txtSerial", "111", "txtPrice", "1500", "txtCustomer", "علی");
             Assert.Equal("اطلاعات با موفقیت ثبت شد", Click(form, "btnSave"));
@@ -33,7 +33,7 @@ namespace ShopTests
         [Fact]
         public void PhoneWithAnEmptyFieldOrNoPriceIsNotSaved()
         {
-            Form form = Open("موتورولاToolStripMenuItem", "Form4");
+            Form form = Open("خریدفروشگوشیToolStripMenuItem", "Form4");
             Fill(form, "txtModel", "Nokia", "txtSerial", "111", "txtCustomer", "علی");
             Assert.Equal("لطفا همه موارد را وارد کنید", Click(form, "btnSave"));
             Fill(form, "txtPrice", "1500", "txtModel", "");

@@ -32,7 +32,7 @@ namespace ShopTests
         [Fact]
         public void NumericAndMoneyFieldsKeepDigitsAndMoneyShowsTheRialSuffix()
         {
-            Form form = Open("موتورولاToolStripMenuItem", "Form4");
+            Form form = Open("خریدفروشگوشیToolStripMenuItem", "Form4");
             // Entering an empty numeric field clears its "0", so typing gives no extra zero.
             Control serial = Field(form, "txtSerial").Controls["txt_Value"];
             serial.Focus();
@@ -50,7 +50,7 @@ namespace ShopTests
         [Fact]
         public void EnglishCulturePutsTheLabelOnTheLeftLeftToRight()
         {
-            CyriVia.CyriVia field = Field(Open("موتورولاToolStripMenuItem", "Form4"), "txtModel");
+            CyriVia.CyriVia field = Field(Open("خریدفروشگوشیToolStripMenuItem", "Form4"), "txtModel");
             Control label = field.Controls["lbl_Value"];
             Assert.True(label.Left > 0);
             field.CultureType = CyriVia.CyriVia.ZALRANEX_Cultures.انگلیسی;
@@ -62,7 +62,7 @@ namespace ShopTests
         [Fact]
         public void LengthOutsideZeroTo32767Throws()
         {
-            CyriVia.CyriVia field = Field(Open("موتورولاToolStripMenuItem", "Form4"), "txtModel");
+            CyriVia.CyriVia field = Field(Open("خریدفروشگوشیToolStripMenuItem", "Form4"), "txtModel");
             Assert.ThrowsAny<System.Exception>(() => field.TextBox_Lenght = -1);
             Assert.ThrowsAny<System.Exception>(() => field.TextBox_Lenght = 32768);
             field.TextBox_Lenght = 32767;

@@ -14,7 +14,7 @@ namespace ShopTests
 
         private void RecordPhones()
         {
-            Record("موتورولاToolStripMenuItem", "Form4",
+            Record("خریدفروشگوشیToolStripMenuItem", "Form4",
                 new[] { "rdoBuy", "txtModel", "Nokia 1100", "txtSerial", "111", "txtPrice", "1000", "txtCustomer", "علی" },
                 new[] { "rdoBuy", "txtModel", "Samsung", "txtSerial", "222", "txtPrice", "2000", "txtCustomer", "رضا" },
                 new[] { "rdoSell", "txtModel", "Nokia 3310", "txtSerial", "322", "txtPrice", "5000", "txtCustomer", "سارا" });
@@ -65,7 +65,7 @@ namespace ShopTests
         public void PhoneReportListsEveryRecordWithTheTotals()
         {
             RecordPhones();
-            Form form = Open("خروجToolStripMenuItem1", "Form13");
+            Form form = Open("گزارشگوشیToolStripMenuItem", "Form13");
             Assert.Equal(new object[] { "خرید", "خرید", "فروش" }, Column(form, "نوع"));
             Assert.Equal("خرید: 2 مورد، جمع 3000 ريال    فروش: 1 مورد، جمع 5000 ريال", form.Controls["lblTotals"].Text);
         }
@@ -73,13 +73,13 @@ namespace ShopTests
         [Fact]
         public void SimCardReportListsEveryRecordWithTheTotalsAndNoneWhenEmpty()
         {
-            Form empty = Open("نسخهنرمافزارToolStripMenuItem1", "Form12");
+            Form empty = Open("گزارشسیمکارتToolStripMenuItem", "Form12");
             Assert.Empty(Column(empty, "نوع"));
             Assert.Equal("خرید: 0 مورد، جمع 0 ريال    فروش: 0 مورد، جمع 0 ريال", empty.Controls["lblTotals"].Text);
             empty.Close();
 
             RecordSimCards();
-            Form form = Open("نسخهنرمافزارToolStripMenuItem1", "Form12");
+            Form form = Open("گزارشسیمکارتToolStripMenuItem", "Form12");
             Assert.Equal(new object[] { "09121234567", "09357654321" }, Column(form, "شماره سیم کارت"));
             Assert.Equal("خرید: 1 مورد، جمع 300 ريال    فروش: 1 مورد، جمع 400 ريال", form.Controls["lblTotals"].Text);
         }

@@ -8,7 +8,7 @@ namespace ShopTests
     {
         private Form Join(string user, string password)
         {
-            Form form = Open("نسخهنرمافزارToolStripMenuItem", "Form9");
+            Form form = Open("عضویتToolStripMenuItem", "Form9");
             Fill(form, "txtUser", user, "txtPassword", password, "txtRepeat", password);
             Assert.Equal("عضویت با موفقیت انجام شد", Click(form, "btnJoin"));
             return form;
@@ -18,7 +18,7 @@ namespace ShopTests
         public void UserJoinsThenChangesThePassword()
         {
             Join("sara", "p1");
-            Form form = Open("خروجToolStripMenuItem", "Form2");
+            Form form = Open("تغییررمزعبورToolStripMenuItem", "Form2");
             Fill(form, "txtUser", "sara", "txtPassword", "p1", "txtNewPassword", "p2", "txtRepeat", "p2");
             Assert.Equal("رمز عبور با موفقیت تغییر کرد", Click(form, "btnChange"));
             Assert.Equal("p2", Saved(ShopData.Users).Rows[0]["رمز عبور"]);
@@ -41,7 +41,7 @@ namespace ShopTests
         public void PasswordChangeRefusesAnEmptyFieldAnUnknownUserAWrongPasswordAndADifferentRepeat()
         {
             Join("sara", "p1");
-            Form form = Open("خروجToolStripMenuItem", "Form2");
+            Form form = Open("تغییررمزعبورToolStripMenuItem", "Form2");
             Fill(form, "txtUser", "sara", "txtPassword", "p1", "txtNewPassword", "p2");
             Assert.Equal("لطفا همه موارد را وارد کنید", Click(form, "btnChange"));
             Fill(form, "txtRepeat", "p3");
